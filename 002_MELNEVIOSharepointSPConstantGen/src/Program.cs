@@ -40,14 +40,14 @@ namespace MELNEVIO.Sharepoint.SPConstantGen {
                         // necessarily the web at the URL's own path.
                         using (SPWeb web = site.RootWeb)
                         {
-                           GenereateClass(web, options.Path, options.Namespace);
+                           GenereateClass(web, options.Path, options.Namespace, options.Verbose);
                         }
                     }
                 });
             }
         }
 
-        private static void GenereateClass(SPWeb web, string filepath, string namesp)
+        private static void GenereateClass(SPWeb web, string filepath, string namesp, bool verbose)
         {
 
             // If no output path is set, we will use same as app
@@ -79,8 +79,9 @@ namespace MELNEVIO.Sharepoint.SPConstantGen {
             StreamReader reader = finfo.OpenText();
             String generatedText = reader.ReadToEnd();
 
-            // And print it out
-            Console.WriteLine(generatedText);
+            // And print it out when Verbose is set
+            if (verbose)
+                Console.WriteLine(generatedText);
 
         }
 
@@ -210,7 +211,7 @@ namespace MELNEVIO.Sharepoint.SPConstantGen {
                 if (wc.NestedClasses.Contains(name)) {
                 }
                 else {
-                    AddWeb(w, wc, w.Name);
+                    AddWeb(w, wc, name);
                 }
             }
         }

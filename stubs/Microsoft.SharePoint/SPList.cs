@@ -1,0 +1,22 @@
+// Stand-in for the SharePoint server object model: it reads a site collection from a local XML file.
+using System.Xml.Linq;
+
+namespace Microsoft.SharePoint
+{
+	/// <summary>
+	/// A list: a List element holding its Field elements.
+	/// </summary>
+	public class SPList
+	{
+		internal SPList(XElement element)
+		{
+			Title = (string)element.Attribute("Title") ?? "";
+			Description = (string)element.Attribute("Description") ?? "";
+			Fields = new SPFieldCollection(element);
+		}
+
+		public string Title { get; }
+		public string Description { get; }
+		public SPFieldCollection Fields { get; }
+	}
+}
