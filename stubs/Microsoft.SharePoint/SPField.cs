@@ -12,8 +12,8 @@ namespace Microsoft.SharePoint
 	{
 		internal SPField(XElement element)
 		{
-			StaticName = (string)element.Attribute("StaticName") ?? "";
-			Description = (string)element.Attribute("Description") ?? "";
+			StaticName = SiteXml.Read(element, "StaticName");
+			Description = SiteXml.Read(element, "Description");
 		}
 
 		public string StaticName { get; }

@@ -10,8 +10,8 @@ namespace Microsoft.SharePoint
 	{
 		internal SPList(XElement element)
 		{
-			Title = (string)element.Attribute("Title") ?? "";
-			Description = (string)element.Attribute("Description") ?? "";
+			Title = SiteXml.Read(element, "Title");
+			Description = SiteXml.Read(element, "Description");
 			Fields = new SPFieldCollection(element);
 		}
 

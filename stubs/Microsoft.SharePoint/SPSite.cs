@@ -27,4 +27,15 @@ namespace Microsoft.SharePoint
 		{
 		}
 	}
+
+	/// <summary>
+	/// Reading the site's XML file: an attribute that is left out reads as "".
+	/// </summary>
+	internal static class SiteXml
+	{
+		internal static string Read(XElement element, string attribute)
+		{
+			return (string)element.Attribute(attribute) ?? "";
+		}
+	}
 }

@@ -13,8 +13,8 @@ namespace Microsoft.SharePoint
 	{
 		internal SPWeb(XElement element)
 		{
-			Name = (string)element.Attribute("Name") ?? "";
-			Description = (string)element.Attribute("Description") ?? "";
+			Name = SiteXml.Read(element, "Name");
+			Description = SiteXml.Read(element, "Description");
 			Fields = new SPFieldCollection(element);
 			Lists = element.Elements("List").Select(e => new SPList(e)).ToList();
 			Webs = element.Elements("Web").Select(e => new SPWeb(e)).ToList();
