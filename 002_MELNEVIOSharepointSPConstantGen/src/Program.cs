@@ -37,11 +37,10 @@ namespace MELNEVIO.Sharepoint.SPConstantGen {
                     using (SPSite site = new SPSite(options.Url))
                     {
                         // Uses the root web of the site collection that holds the URL, not
-                        // necessarily the web at the URL's own path.
-                        using (SPWeb web = site.RootWeb)
-                        {
-                           GenereateClass(web, options.Path, options.Namespace, options.Verbose);
-                        }
+                        // necessarily the web at the URL's own path. The site owns the root web
+                        // and disposes it.
+                        SPWeb web = site.RootWeb;
+                        GenereateClass(web, options.Path, options.Namespace, options.Verbose);
                     }
                 });
             }
@@ -78,6 +77,7 @@ namespace MELNEVIO.Sharepoint.SPConstantGen {
             FileInfo finfo = new FileInfo(filepath + "/SPConstant.cs");
             StreamReader reader = finfo.OpenText();
             String generatedText = reader.ReadToEnd();
+            reader.Close();
 
             // And print it out when Verbose is set
             if (verbose)
@@ -213,6 +213,7 @@ namespace MELNEVIO.Sharepoint.SPConstantGen {
                 else {
                     AddWeb(w, wc, name);
                 }
+                w.Dispose();
             }
         }
         #endregion
